@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class DownArrowEffect : MonoBehaviour {
+
+	void Start()
+	{
+		// Ping-pong loop bobs the arrow 0.2 down and back every half second.
+		iTween.MoveTo(gameObject, iTween.Hash("position",new Vector3( gameObject.transform.position.x, gameObject.transform.position.y -0.2f,0),"easeType",iTween.EaseType.easeOutSine,"time",0.5f,"loopType", iTween.LoopType.pingPong)); 
+	}
+}
