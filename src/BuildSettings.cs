@@ -80,6 +80,7 @@ public static class BuildSettings {
 			}
 		}
 		Button("real",scene,"realButtonAction");
+		GameOver();
 		scene.AddComponent<puzzle5>();
 	}
 
@@ -138,7 +139,14 @@ public static class BuildSettings {
 			Button("cartoon"+i,scene,"cartoonActionButton"+i).AddComponent<ButtonEffect>();
 		}
 		Button("real",scene,"realButtonAction");
+		GameOver();
 		return scene;
+	}
+
+	// The game-over picture starts hidden; a wrong pick shows it.
+	static void GameOver()
+	{
+		Sprite("gameover").transform.localScale=new Vector3(0f,0f,0f);
 	}
 
 	static GameObject Button(string name, GameObject target, string message)

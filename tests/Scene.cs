@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -17,6 +18,12 @@ public abstract class Scene
 	{
 		Player.Levels = BuildSettings.Levels;
 		Player.Output = printed;
+	}
+
+	// How many times the level has been loaded so far.
+	protected int Loads(int level)
+	{
+		return printed.ToString().Split("load level " + level + Environment.NewLine).Length - 1;
 	}
 
 	protected static GameObject Find(string name)
