@@ -285,8 +285,7 @@ public class Surgery : MonoBehaviour {
 		
 		 void stitch1effect()
 		{
-					// The tween is added to stitchbtn, not stitch1.
-					GameObject.Find("stitchbtn").AddComponent<PlayButtonTween>();
+					GameObject.Find("stitch1").AddComponent<PlayButtonTween>();
 		}
 		
 		 /// <summary>
