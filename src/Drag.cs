@@ -762,6 +762,62 @@ public class Drag : MonoBehaviour {
 		}
 
 
+		if(Application.loadedLevel==11){
+
+			// Each arm-surgery tool hands on to its SurgeryScene step inside "Rect2". The bone tool
+			// does nothing there until SurgeryScene sets the flag of its next pick; the flag is
+			// cleared before its step is called, as in the Injection1 blocks.
+			if(transform.name=="Pen1" || transform.name=="Scapel1" || transform.name=="Tool1" || transform.name=="Needle1" || transform.name=="Bandage1"){
+
+				if(curPosition.x>GameObject.Find("Rect2").renderer.bounds.min.x){
+
+					if(curPosition.x<GameObject.Find("Rect2").renderer.bounds.max.x){
+
+						if(curPosition.y>GameObject.Find("Rect2").renderer.bounds.min.y){
+
+							if(curPosition.y<GameObject.Find("Rect2").renderer.bounds.max.y){
+
+								if(transform.name!="Tool1" || GameManager.Instance.test1 || GameManager.Instance.test2 || GameManager.Instance.test3){
+
+									iTween.Stop(GameObject.Find(transform.name));
+									Destroy(GameObject.Find(transform.name).GetComponent<PlayButtonTween>());
+									Destroy(GameObject.Find(transform.name).GetComponent<Drag>());
+
+									SurgeryScene surgeryScene=GameObject.Find("SurgeryScene").GetComponent<SurgeryScene>();
+
+									if(transform.name=="Pen1"){
+										surgeryScene.PenEffect();
+									}
+									if(transform.name=="Scapel1"){
+										surgeryScene.ScapelMove();
+									}
+									if(transform.name=="Needle1"){
+										surgeryScene.Needle1Effect();
+									}
+									if(transform.name=="Bandage1"){
+										surgeryScene.Bandage1Effect();
+									}
+									if(transform.name=="Tool1"){
+										if(GameManager.Instance.test1){
+											GameManager.Instance.test1 = false;
+											surgeryScene.Tool1Effect();
+										}else if(GameManager.Instance.test2){
+											GameManager.Instance.test2 = false;
+											surgeryScene.Tool1Effect2();
+										}else if(GameManager.Instance.test3){
+											GameManager.Instance.test3 = false;
+											surgeryScene.Tool1Effect3();
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+
+
 
 		if (ActionMoveEvent != null) {
 			ActionMoveEvent ();

@@ -120,7 +120,7 @@ public class SurgeryScene : MonoBehaviour {
 	/// </summary>
 	public void PenEffect()
 	{
-	  iTween.MoveTo(GameObject.Find("Pen1"),iTween.Hash("x",0.8197414f,"y",-0.8379298f,"time",1.85f,"easeType",iTween.EaseType.linear,"delay",3.1f,"onstart","PenMove11","oncompletetarget",gameObject));
+	  iTween.MoveTo(GameObject.Find("Pen1"),iTween.Hash("x",0.8197414f,"y",-0.8379298f,"time",1.85f,"easeType",iTween.EaseType.linear,"delay",3.1f,"onstart","PenMove11","onstarttarget",gameObject));
 	    iTween.ScaleTo(GameObject.Find("PenLine"),iTween.Hash("x",1f,"y",1f,"time",1.9f,"easeType",iTween.EaseType.linear,"delay",3.1f,"oncomplete","PenMove","oncompletetarget",gameObject));
 		
 	}
