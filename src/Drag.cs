@@ -188,8 +188,9 @@ public class Drag : MonoBehaviour {
 		Vector3 curPosition = Camera.main.ScreenToWorldPoint(curScreenPoint) + offset;
 		transform.position = curPosition;
 
-		// Scene index 2 uses the "Rect" and "Rect1" targets, 9 uses "Rect3", and 8 uses "Rect5"
-		// and "Rect6". A tool dragged in any other scene only moves and raises ActionMoveEvent.
+		// Scene index 2 uses the "Rect" and "Rect1" targets, 9 uses "Rect3", 8 uses "Rect5" and
+		// "Rect6", and 11 uses "Rect2". A tool dragged in any other scene only moves and raises
+		// ActionMoveEvent.
 		if(Application.loadedLevel==2){
 
 
