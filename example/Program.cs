@@ -1,6 +1,6 @@
 // The host's part: hands the build list to the engine stand-in, loads LEVEL (0 when absent) and
 // plays the commands read from standard input until it ends:
-//   wait SECONDS | click NAME | drag NAME X Y [SECONDS] | hit NAME OTHER | show NAME
+//   wait SECONDS | click NAME | drag NAME X Y [SECONDS] | hit NAME OTHER | show NAME | load LEVEL
 using System;
 using System.Globalization;
 using UnityEngine;
@@ -35,8 +35,13 @@ while ((line = Console.ReadLine()) != null)
 			case "show/2":
 				Console.WriteLine(Player.Show(words[1]));
 				break;
+			case "load/2":
+				// The game's own load, carried out at the end of one frame; what it keeps stays.
+				Application.LoadLevel(int.Parse(words[1], CultureInfo.InvariantCulture));
+				Player.Wait(1f / Player.FramesPerSecond);
+				break;
 			default:
-				Console.WriteLine("unknown command: " + line.Trim() + " (wait SECONDS, click NAME, drag NAME X Y [SECONDS], hit NAME OTHER, show NAME)");
+				Console.WriteLine("unknown command: " + line.Trim() + " (wait SECONDS, click NAME, drag NAME X Y [SECONDS], hit NAME OTHER, show NAME, load LEVEL)");
 				break;
 		}
 	}
