@@ -135,12 +135,10 @@ public class CollisionScript : MonoBehaviour {
 			GameObject.Find("germKilll").audio.Play();
 			GameObject.Find("cleanerDirt5").GetComponent<tk2dSprite>().color=new Color(1,1,1,0);
 			count5= true;
-			// The group is only checked when dirt 5 is hit, so finishing on another spot does not
-			// call magni1effect2.
-			if(count1 && count2 && count3 && count5 && count4 )
-			{
-				GameObject.Find("CheckUpScene").GetComponent<CheckUp>().magni1effect2();
-			}
+		}
+		if(count1 && count2 && count3 && count5 && count4 )
+		{
+			GameObject.Find("CheckUpScene").GetComponent<CheckUp>().magni1effect2();
 		}
 
 

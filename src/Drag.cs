@@ -335,10 +335,8 @@ public class Drag : MonoBehaviour {
 
 
 
-			// This runs on every drag frame in scene 2, whichever tool is being dragged, so
-			// "magni2" starts playing as soon as any tool moves. OnMouseUp only stops it when
-			// magni1 is released.
-			if(!GameObject.Find("magni2").particleSystem.isPlaying){
+			// Only the magnifier's drag plays "magni2"; OnMouseUp stops it when magni1 is released.
+			if(transform.name=="magni1" && !GameObject.Find("magni2").particleSystem.isPlaying){
 				GameObject.Find("magni2").particleSystem.Play();
 			}
 
@@ -967,8 +965,7 @@ public class Drag : MonoBehaviour {
 			
 			GameObject.Find("handy1").GetComponent<tk2dSprite>().color= new Color(1f,1f,1f,0);
 			
-			// The tube release scales "handy1", not the tube itself.
-			iTween.ScaleTo(GameObject.Find("handy1"), iTween.Hash("x",0.9f,"y",0.9f,"time", 0.5f ,
+			iTween.ScaleTo(GameObject.Find("tube"), iTween.Hash("x",0.9f,"y",0.9f,"time", 0.5f ,
 			                                                   "easetype", iTween.EaseType.easeLinear,
 			                                                   "looptype", iTween.LoopType.pingPong));
 		}

@@ -75,6 +75,7 @@ public class Puzzle2 : MonoBehaviour
 		GameObject.Find ("cartoon2").GetComponent<tk2dSprite>().color = new Color (1f, 1f, 1f, 0f);
 		iTween.Stop (GameObject.Find ("cartoon2"));
 		Destroy (GameObject.Find ("cartoon2").GetComponent<iTween>());
+		GameObject.Find ("text").GetComponent<tk2dSprite>().color = new Color (1f, 1f, 1f, 0f);
 		GameObject.Find ("cartoon1").GetComponent<tk2dSprite>().color = new Color (1f, 1f, 1f, 0f);
 		GameObject.Find ("cartoon1").GetComponent<tk2dSprite>().color = new Color (1f, 1f, 1f, 0f);
 		GameObject.Find ("cartoon2").GetComponent<tk2dSprite>().color = new Color (1f, 1f, 1f, 0f);

@@ -73,9 +73,9 @@ public class Surgery : MonoBehaviour {
 				
 				GameObject.Find("blacklayer").transform.localScale = new Vector3(0f,0f,0f);
 				GameObject.Find("button1").transform.localScale = new Vector3(0f,0f,0f);
-				GameObject.Find("button1").transform.localScale = new Vector3(0f,0f,0f);
-				GameObject.Find("button1").transform.localScale = new Vector3(0f,0f,0f);
-				GameObject.Find("button1").transform.localScale = new Vector3(0f,0f,0f);
+				GameObject.Find("button2").transform.localScale = new Vector3(0f,0f,0f);
+				GameObject.Find("button3").transform.localScale = new Vector3(0f,0f,0f);
+				GameObject.Find("button4").transform.localScale = new Vector3(0f,0f,0f);
 				GameObject.Find("hand1").GetComponent<tk2dSprite>().color = new Color(1.0f,1.0f,1.0f,0.0f);
 				
 				GameObject.Find("brushbtn").transform.localScale = new Vector3(1f,1f,1f);

@@ -85,14 +85,17 @@ public class SurgeryScene : MonoBehaviour {
 		GameObject.Find("taskcomplete").audio.Play();
 		GameObject.Find("StarsParticles").particleSystem.Play();
 		// The machine leaves after a 2.5 second delay, so Pen becomes clickable before its pulse
-		// is added in effect2.
+		// is added in effect2, which adds it only while Pen is still unused.
 		iTween.MoveTo(GameObject.Find("XrayMachine"),iTween.Hash("x",9.078684f,"y",0.2046512f,"time",1.5f,"easeType",iTween.EaseType.linear,"delay",2.5f,"oncomplete","effect2","oncompletetarget",gameObject));
 		GameObject.Find("Pen").GetComponent<tk2dButton>().enabled=true;
 	}
 	
 	void effect2()
 	{
-		GameObject.Find("Pen").AddComponent<ScaleBtnEffect>();
+		if(GameObject.Find("Pen").GetComponent<tk2dButton>().enabled)
+		{
+			GameObject.Find("Pen").AddComponent<ScaleBtnEffect>();
+		}
 	}
 	
 	

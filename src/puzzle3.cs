@@ -77,6 +77,7 @@ public class puzzle3 : MonoBehaviour {
 				GameObject.Find ("cartoon2").GetComponent<tk2dSprite> ().color = new Color (1f, 1f, 1f, 0);
 		iTween.Stop (GameObject.Find ("cartoon2"));
 		Destroy (GameObject.Find ("cartoon2").GetComponent<iTween> ());
+		GameObject.Find ("text").GetComponent<tk2dSprite> ().color = new Color (1f, 1f, 1f, 0);
 		        GameObject.Find ("cartoon1").GetComponent<tk2dSprite> ().color = new Color (1f, 1f, 1f, 0);
 		        GameObject.Find ("cartoon1").GetComponent<tk2dSprite> ().color = new Color (1f, 1f, 1f, 0);
 		        GameObject.Find ("cartoon2").GetComponent<tk2dSprite> ().color = new Color (1f, 1f, 1f, 0);

@@ -74,6 +74,7 @@ public class CheckUpTests : Scene
 		AssertAt(0.2703271f, -3.616416f, "heatbag1");
 		Assert.NotNull(Find("heatbag1").GetComponent<Drag>());
 		Assert.False(Find("stetho").GetComponent<tk2dButton>().enabled);
+		Assert.False(Find("magni2").particleSystem.isPlaying);
 	}
 
 	[Fact]
@@ -105,17 +106,17 @@ public class CheckUpTests : Scene
 	}
 
 	[Fact]
-	public void DirtGroupCompletesOnlyWhenDirtFiveIsTouched()
+	public void DirtGroupCompletesWhicheverSpotIsCleanedLast()
 	{
 		Reach("magni");
 		Player.Click("magni");
 		Player.Wait(1.2f);
-		foreach (int dirt in new[] { 5, 1, 2, 3 })
+		foreach (int dirt in new[] { 5, 1, 2 })
 			Player.Hit("magni1", "cleanerDirt" + dirt);
 		Player.Wait(2f);
 		Assert.Equal(2, Application.loadedLevel);
 
-		Player.Hit("magni1", "cleanerDirt5");
+		Player.Hit("magni1", "cleanerDirt3");
 		Player.Wait(2f);
 		Assert.Equal(3, Application.loadedLevel);
 	}

@@ -77,6 +77,8 @@ public class SurgeryTests : Scene
 
 		Assert.Equal(1, Loads(9));
 		Assert.NotNull(Find("scalebtn").GetComponent<ScaleBtnEffect>());
+		for (int button = 1; button <= 4; button++)
+			Assert.Equal(0f, Find("button" + button).transform.localScale.x);
 		Assert.Single(printed.ToString().Split("sound taskcomplete plays").Skip(1));
 	}
 }
